@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Net;
 using System.Net.Sockets;
@@ -66,6 +67,9 @@ namespace NMEA_File_Transfer
 
         private SerialPort input_port = new SerialPort();   // port 설정값
 
+        private TcpListener tcp_server;
+        private List<TcpClient> tcp_clients = new List<TcpClient>();
+
         public int view_size = 36;  // rtbTerminal height
 
         public Main()
@@ -87,7 +91,7 @@ namespace NMEA_File_Transfer
         private void load_ini()
         {
             FileInfo fInfo = new FileInfo(Application.ExecutablePath);
-            string filename = @"\config.ini";
+            string filename = Path.DirectorySeparatorChar + "config.ini";
             string path = fInfo.Directory.FullName.ToString();
             string fullpath = path + filename;
             ini = new iniUtil(fullpath);
@@ -101,6 +105,8 @@ namespace NMEA_File_Transfer
 
             InputBaudrate = ini.GetIniValue("Serial", "Input Baudrate");
             InputDatabits = ini.GetIniValue("Serial", "Input Databits");
+            InputStopbits = (StopBits)Enum.Parse(typeof(StopBits), ini.GetIniValue("Serial", "Input Stopbits"));
+            InputParity = (Parity)Enum.Parse(typeof(Parity), ini.GetIniValue("Serial", "Input Parity"));
 
             config.mode = int.Parse(ini.GetIniValue("Home", "Mode"));
             config.crlf = int.Parse(ini.GetIniValue("Home", "CRLF"));
@@ -110,7 +116,7 @@ namespace NMEA_File_Transfer
         public static void save_ini()
         {
             FileInfo fInfo = new FileInfo(Application.ExecutablePath);
-            string filename = @"\config.ini";
+            string filename = Path.DirectorySeparatorChar + "config.ini";
             string path = fInfo.Directory.FullName.ToString();
             string fullpath = path + filename;
             ini = new iniUtil(fullpath);
@@ -370,6 +376,7 @@ namespace NMEA_File_Transfer
                             if (config.mode == UDP)
                             {
                                 data = Encoding.ASCII.GetBytes(nmea_buf[index] + config.str_crlf);
+                                ip = new IPEndPoint(IPAddress.Parse(UdpClientIp), int.Parse(UdpClientport));
                                 sock.SendTo(data, data.Length, SocketFlags.None, ip);
                             }
 
@@ -380,7 +387,24 @@ namespace NMEA_File_Transfer
 
                             if (config.mode == TCP_SERVER)
                             {
+                                while (tcp_server.Pending())
+                                {
+                                    tcp_clients.Add(tcp_server.AcceptTcpClient());
+                                }
 
+                                data = Encoding.ASCII.GetBytes(nmea_buf[index] + config.str_crlf);
+                                foreach (TcpClient client in tcp_clients.ToArray())
+                                {
+                                    try
+                                    {
+                                        client.GetStream().Write(data, 0, data.Length);
+                                    }
+                                    catch (IOException)
+                                    {
+                                        client.Close();
+                                        tcp_clients.Remove(client);
+                                    }
+                                }
                             }
 
                             if (++index >= nmea_buf.Length)
@@ -466,6 +490,12 @@ namespace NMEA_File_Transfer
 
                         input_port.Open();
                     }
+                }
+
+                if (config.mode == TCP_SERVER && tcp_server == null)
+                {
+                    tcp_server = new TcpListener(IPAddress.Any, int.Parse(TcpServerPort));
+                    tcp_server.Start();
                 }
 
                 btSerial.Enabled = false;
