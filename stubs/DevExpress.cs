@@ -123,6 +123,7 @@ namespace DevExpress.XtraBars
     public abstract class BarItem
     {
         internal Control control;
+        private RibbonItemStyles ribbonStyle;
 
         protected BarItem(Control control)
         {
@@ -145,8 +146,8 @@ namespace DevExpress.XtraBars
 
         public RibbonItemStyles RibbonStyle
         {
-            get { return control.Height > 40 ? RibbonItemStyles.Large : RibbonItemStyles.Default; }
-            set { if (value == RibbonItemStyles.Large) control.Size = new Size(72, 68); }
+            get { return ribbonStyle; }
+            set { ribbonStyle = value; if (value == RibbonItemStyles.Large) control.Size = new Size(80, 68); }
         }
 
         protected virtual void OnClick()
