@@ -8,6 +8,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -36,23 +37,27 @@ namespace NMEA_File_Transfer.Tests
 
         private UdpClient udp_listener()
         {
-            UdpClient listener = new UdpClient(new IPEndPoint(IPAddress.Parse(Main.UdpClientIp), int.Parse(Main.UdpClientport)));
-            listener.Client.ReceiveTimeout = 5000;
-            return listener;
+            return new UdpClient(new IPEndPoint(IPAddress.Parse(Main.UdpClientIp), int.Parse(Main.UdpClientport)));
         }
 
         private static string receive(UdpClient listener)
         {
-            IPEndPoint from = null;
-            return Encoding.ASCII.GetString(listener.Receive(ref from));
+            Task<UdpReceiveResult> datagram = listener.ReceiveAsync();
+            Assert.True(datagram.Wait(5000), "no datagram came");
+            return Encoding.ASCII.GetString(datagram.Result.Buffer);
         }
 
         // count lines from a stream, each of which must end with the ending
         private static string[] read_lines(Stream stream, int count, string ending)
         {
             string text = "";
+            byte[] next = new byte[1];
             while (text.Split(new[] { ending }, StringSplitOptions.None).Length <= count)
-                text += (char)stream.ReadByte();
+            {
+                Task<int> read = stream.ReadAsync(next, 0, 1);
+                Assert.True(read.Wait(5000) && read.Result == 1, "no line came");
+                text += (char)next[0];
+            }
             return text.Split(new[] { ending }, StringSplitOptions.RemoveEmptyEntries);
         }
 
@@ -180,7 +185,7 @@ namespace NMEA_File_Transfer.Tests
             try
             {
                 Assert.True(App.wait(() => File.Exists("/tmp/ttyV1")));
-                SerialPort device = new SerialPort("/tmp/ttyV1") { ReadTimeout = 5000 };
+                SerialPort device = new SerialPort("/tmp/ttyV1");
                 device.Open();
                 Main.InputPort = "/tmp/ttyV0";
                 app.click("Stop");
@@ -242,7 +247,6 @@ namespace NMEA_File_Transfer.Tests
             app.click("Start");
             using (TcpClient client = new TcpClient("127.0.0.1", int.Parse(Main.TcpServerPort)))
             {
-                client.ReceiveTimeout = 5000;
                 string[] received = read_lines(client.GetStream(), 2, "\r\n");
                 Thread.Sleep(20);
                 app.click("Stop");
@@ -285,13 +289,16 @@ namespace NMEA_File_Transfer.Tests
                 app.click("Stop");
                 app.choose("UDP");
                 app.open(App.nmea_file(nmea));
+                int sent_before = Main.active_cnt;
                 app.click("Start");
                 Assert.True(App.wait(() => app.terminal().Contains("Trial Limit reached. No more sentences will be output.")));
-                while (listener.Available > 0)
+                int received = 0;
+                for (; listener.Available > 0; received++)
                     receive(listener);
                 Thread.Sleep(300);
                 app.click("Stop");
 
+                Assert.Equal(9 - sent_before, received);
                 Assert.Equal(0, listener.Available);
             }
         }
