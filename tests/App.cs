@@ -94,9 +94,9 @@ namespace NMEA_File_Transfer.Tests
             return ui(() => all(main).OfType<ButtonBase>().First(control => control.Text == text));
         }
 
-        public T find<T>(int index = 0) where T : Control
+        public T find<T>() where T : Control
         {
-            return ui(() => all(main).OfType<T>().ElementAt(index));
+            return ui(() => all(main).OfType<T>().First());
         }
 
         // a click on a ribbon item; with a dialog to follow it returns at once
