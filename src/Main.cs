@@ -316,6 +316,7 @@ namespace NMEA_File_Transfer
                         rtbTerminal.ScrollToCaret();
 
 
+                        if (nmea_buf == null) return;   // Stop 이 먼저 처리됨
                         if (line_cnt >= nmea_buf.Length)
                         {
                             line_cnt = 0;
@@ -344,6 +345,7 @@ namespace NMEA_File_Transfer
 
                 if (config.status == START)
                 {
+                    string[] nmea_buf = this.nmea_buf;   // Stop 이 필드를 비워도 이번 줄은 끝까지
                     if (nmea_buf != null)
                     {
                         //trial version
@@ -382,7 +384,10 @@ namespace NMEA_File_Transfer
 
                             if (config.mode == SERIAL)
                             {
-                                input_port.Write(nmea_buf[index] + config.str_crlf);
+                                lock (input_port)
+                                {
+                                    if (input_port.IsOpen) input_port.Write(nmea_buf[index] + config.str_crlf);
+                                }
                             }
 
                             if (config.mode == TCP_SERVER)
@@ -464,7 +469,7 @@ namespace NMEA_File_Transfer
         {
             rtbTerminal.ClearUndo();
 
-            if (nmea_buf == null)
+            if (nmea_buf == null || nmea_buf.Length == 0)
             {
                 MessageBox.Show("Please open the file");
                 btStop.Checked = true;
@@ -492,8 +497,9 @@ namespace NMEA_File_Transfer
                     }
                 }
 
-                if (config.mode == TCP_SERVER && tcp_server == null)
+                if (config.mode == TCP_SERVER && (tcp_server == null || ((IPEndPoint)tcp_server.LocalEndpoint).Port != int.Parse(TcpServerPort)))
                 {
+                    if (tcp_server != null) tcp_server.Stop();
                     tcp_server = new TcpListener(IPAddress.Any, int.Parse(TcpServerPort));
                     tcp_server.Start();
                 }
@@ -520,6 +526,10 @@ namespace NMEA_File_Transfer
 
             config.status = STOP;
             nmea_buf = null;
+            lock (input_port)
+            {
+                input_port.Close();
+            }
 
             //control buttons display reset
             btName.EditValue = "";

@@ -175,25 +175,36 @@ namespace NMEA_File_Transfer.Tests
             Main.save_ini();
         }
 
-        // the device: a socat pty pair, opened by Mono through stubs/ptymodem.so (LD_PRELOAD)
+        // the device: socat pty pairs, opened by Mono through stubs/ptymodem.so (LD_PRELOAD)
         [Fact]
-        public void Serial_sends_the_lines_with_the_chosen_ending()
+        public void Serial_sends_the_lines_with_the_chosen_ending_to_the_port_set_at_start()
         {
-            File.Delete("/tmp/ttyV0");
-            File.Delete("/tmp/ttyV1");
+            foreach (string tty in new[] { "/tmp/ttyV0", "/tmp/ttyV1", "/tmp/ttyV2", "/tmp/ttyV3" })
+                File.Delete(tty);
             Process socat = Process.Start("socat", "pty,raw,echo=0,link=/tmp/ttyV0 pty,raw,echo=0,link=/tmp/ttyV1");
+            Process other_socat = Process.Start("socat", "pty,raw,echo=0,link=/tmp/ttyV2 pty,raw,echo=0,link=/tmp/ttyV3");
             try
             {
-                Assert.True(App.wait(() => File.Exists("/tmp/ttyV1")));
+                Assert.True(App.wait(() => File.Exists("/tmp/ttyV1") && File.Exists("/tmp/ttyV3")));
                 SerialPort device = new SerialPort("/tmp/ttyV1");
                 device.Open();
+                SerialPort other_device = new SerialPort("/tmp/ttyV3");
+                other_device.Open();
                 Main.InputPort = "/tmp/ttyV0";
                 app.click("Stop");
                 app.choose("Serial");
                 crlf("Add LF");
                 app.open(App.nmea_file(nmea));
                 app.click("Start");
-                string[] received = read_lines(device.BaseStream, 2, "\n");
+                string[] received = read_lines(device.BaseStream, 1, "\n");
+                Thread.Sleep(20);
+                app.click("Stop");
+
+                // another port chosen while stopped is the one the next Start opens
+                Main.InputPort = "/tmp/ttyV2";
+                app.open(App.nmea_file(nmea));
+                app.click("Start");
+                received = received.Concat(read_lines(other_device.BaseStream, 1, "\n")).ToArray();
                 Thread.Sleep(20);
                 app.click("Stop");
 
@@ -202,6 +213,7 @@ namespace NMEA_File_Transfer.Tests
             finally
             {
                 socat.Kill();
+                other_socat.Kill();
             }
         }
 
@@ -222,14 +234,17 @@ namespace NMEA_File_Transfer.Tests
         }
 
         [Fact]
-        public void Start_with_no_file_says_so_and_sends_nothing()
+        public void Start_with_no_file_or_an_empty_one_says_so_and_sends_nothing()
         {
             using (UdpClient listener = udp_listener())
             {
                 app.click("Stop");
                 app.choose("UDP");
                 app.click("Start", true);
+                Assert.Equal("Please open the file", app.message());
 
+                app.open(App.nmea_file());
+                app.click("Start", true);
                 Assert.Equal("Please open the file", app.message());
                 Thread.Sleep(300);
                 Assert.Equal(0, listener.Available);
@@ -237,22 +252,36 @@ namespace NMEA_File_Transfer.Tests
         }
 
         [Fact]
-        public void Tcp_server_sends_the_lines_to_a_connected_client()
+        public void Tcp_server_sends_the_lines_to_a_connected_client_on_the_port_set_at_start()
         {
+            string port = Main.TcpServerPort;
             app.click("Stop");
             app.choose("TCP Server");
             Assert.False(app.ui(() => ((CheckBox)app.find("Serial")).Checked || ((CheckBox)app.find("UDP")).Checked));
             crlf("Add CR/LF");
             app.open(App.nmea_file(nmea));
             app.click("Start");
-            using (TcpClient client = new TcpClient("127.0.0.1", int.Parse(Main.TcpServerPort)))
+            string[] received;
+            using (TcpClient client = new TcpClient("127.0.0.1", int.Parse(port)))
             {
-                string[] received = read_lines(client.GetStream(), 2, "\r\n");
+                received = read_lines(client.GetStream(), 1, "\r\n");
                 Thread.Sleep(20);
                 app.click("Stop");
-
-                assert_in_file_order(received);
             }
+
+            // another port set while stopped is the one the next Start listens on
+            Main.TcpServerPort = (int.Parse(port) + 1).ToString();
+            app.open(App.nmea_file(nmea));
+            app.click("Start");
+            using (TcpClient client = new TcpClient("127.0.0.1", int.Parse(Main.TcpServerPort)))
+            {
+                received = received.Concat(read_lines(client.GetStream(), 1, "\r\n")).ToArray();
+                Thread.Sleep(20);
+                app.click("Stop");
+            }
+            Main.TcpServerPort = port;
+
+            assert_in_file_order(received);
         }
 
         [Fact]
@@ -277,6 +306,19 @@ namespace NMEA_File_Transfer.Tests
                 Assert.Contains(received[0] + received[1], terminal);
                 Thread.Sleep(300);
                 Assert.Equal(0, listener.Available);
+
+                // Stop pressed while a line waits for the window: that line still goes out, then nothing more
+                app.open(App.nmea_file(nmea));
+                app.click("Start");
+                app.ui(() =>
+                {
+                    Thread.Sleep(300);
+                    app.click("Stop");
+                });
+                receive(listener);
+                Thread.Sleep(300);
+                Assert.Equal(0, listener.Available);
+                Assert.Equal("Line :", line_counter());
             }
         }
 
