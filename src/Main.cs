@@ -338,7 +338,7 @@ namespace NMEA_File_Transfer
 
             byte[] data = new byte[1024];
 
-            ThreadStart run2 = null;
+            ThreadStart print_trial_limit = null;
             while (true)
             {
                 Thread.Sleep(config.interval);
@@ -356,7 +356,7 @@ namespace NMEA_File_Transfer
 
                         if (active_cnt >= 10)
                         {
-                            if (run2 == null) run2 = () =>
+                            if (print_trial_limit == null) print_trial_limit = () =>
                             {
                                 rtbTerminal.Text += "Trial Limit reached. No more sentences will be output." + "\r\n";
                                 rtbTerminal.Text += "You need to purchase a license to lift the trial limitations." + "\r\n";
@@ -364,7 +364,7 @@ namespace NMEA_File_Transfer
                                 rtbTerminal.ScrollToCaret();
                             };
 
-                            Invoke(run2);
+                            Invoke(print_trial_limit);
                         }
                         else
                         {
