@@ -92,7 +92,7 @@ namespace NMEA_File_Transfer
         {
             FileInfo fInfo = new FileInfo(Application.ExecutablePath);
             string filename = Path.DirectorySeparatorChar + "config.ini";
-            string path = fInfo.Directory.FullName.ToString();
+            string path = fInfo.Directory.FullName;
             string fullpath = path + filename;
             ini = new iniUtil(fullpath);
 
@@ -117,16 +117,16 @@ namespace NMEA_File_Transfer
         {
             FileInfo fInfo = new FileInfo(Application.ExecutablePath);
             string filename = Path.DirectorySeparatorChar + "config.ini";
-            string path = fInfo.Directory.FullName.ToString();
+            string path = fInfo.Directory.FullName;
             string fullpath = path + filename;
             ini = new iniUtil(fullpath);
 
-            ini.SetIniValue("Network", "UDP Server Port", UdpServerPort.ToString());
-            ini.SetIniValue("Network", "UDP Client IP", UdpClientIp.ToString());
-            ini.SetIniValue("Network", "UDP Client Port", UdpClientport.ToString());
-            ini.SetIniValue("Network", "TCP Server Port", TcpServerPort.ToString());
-            ini.SetIniValue("Network", "TCP Client IP", TcpClientIp.ToString());
-            ini.SetIniValue("Network", "TCP Client Port", TcpClientPort.ToString());
+            ini.SetIniValue("Network", "UDP Server Port", UdpServerPort);
+            ini.SetIniValue("Network", "UDP Client IP", UdpClientIp);
+            ini.SetIniValue("Network", "UDP Client Port", UdpClientport);
+            ini.SetIniValue("Network", "TCP Server Port", TcpServerPort);
+            ini.SetIniValue("Network", "TCP Client IP", TcpClientIp);
+            ini.SetIniValue("Network", "TCP Client Port", TcpClientPort);
 
             ini.SetIniValue("Serial", "Input Baudrate", InputBaudrate);
             ini.SetIniValue("Serial", "Input Databits", InputDatabits);
@@ -443,11 +443,7 @@ namespace NMEA_File_Transfer
                 config.filename = config.filepath.Split('\\')[config.filepath.Split('\\').Length - 1];
                 btName.EditValue = config.filename;
 
-                string[] ReadText = File.ReadAllLines(config.filepath);
-
-                nmea_buf = new string[ReadText.Length];
-
-                nmea_buf = ReadText;
+                nmea_buf = File.ReadAllLines(config.filepath);
 
                 btNumber.Caption = "Line : " + line_cnt.ToString() + "/" + nmea_buf.Length.ToString();
                 line_cnt = 0;
